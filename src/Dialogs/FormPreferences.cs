@@ -93,7 +93,7 @@ namespace TOOVW.Dialogs
                 Properties.Settings.Default.SMTPAddress = this.textBoxSMTPAddress.Text;
                 Properties.Settings.Default.To = this.textBoxTo.Text;
 
-                this.Dispose();
+                this.Close();
             }
         }
 
