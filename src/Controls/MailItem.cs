@@ -255,7 +255,7 @@ namespace TOOVW.Controls
             if (MessageBox.Show("确实要移除这封邮件吗？", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 this.Status = MailStatus.Stop;
-                TempMailLists.deletedList.Add(itemInfo);
+                TempMailLists.deletedList.Add(new MailInfo(itemInfo.to, itemInfo.folderName, itemInfo.filePath, itemInfo.fileDescription));
                 this.Dispose();
             }
         }
