@@ -228,6 +228,7 @@ namespace TOOVW.Controls
         private void saveChanges()
         {
             itemInfo.to = this.textBoxTo.Text;
+            itemInfo.folderName = this.textBoxFolderName.Text;
             itemInfo.filePath = this.textBoxFilePath.Text;
             itemInfo.fileDescription = this.textBoxDesrciption.Text;
             try
@@ -316,7 +317,7 @@ namespace TOOVW.Controls
                 sendClient.DeliveryMethod = SmtpDeliveryMethod.Network;
                 // MailMessage accepts several comma-separated recipients in "to", which matches
                 // the text box tooltip.
-                MailMessage sendData = new MailMessage(Settings.Default.EMail, to, subject, subject);
+                MailMessage sendData = new MailMessage(Settings.Default.EMail, to, subject, body);
                 sendData.Attachments.Add(new Attachment(attachment));
                 sendData.BodyEncoding = System.Text.Encoding.UTF8;
                 sendData.IsBodyHtml = true;

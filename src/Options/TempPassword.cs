@@ -5,6 +5,6 @@ namespace TOOVW.Options
     /// </summary>
     class TempPassword
     {
-        public static string password;
+        public static string password = "";
     }
 }
