@@ -167,6 +167,7 @@ namespace TOOVW.Controls
                         }
                         // 进入发送状态
                         this.saveChanges();
+                        itemInfo.mailStatus = value;
                         // Locks input and shows the progress panel before sending starts, because
                         // the download progress writes into that panel.
                         this.Editable = false;
