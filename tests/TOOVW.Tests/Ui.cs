@@ -41,12 +41,16 @@ namespace TOOVW.Tests
             return f => f.DialogResult = result;
         }
 
+        /// <summary> The texts of the message boxes that the last Run answered. </summary>
+        public static readonly List<string> Messages = new List<string>();
+
         /// <summary>
         /// Runs trigger; each form that opens while it runs is handed to the next step, in order,
         /// after the form is shown. Returns the type names of the forms that opened.
         /// </summary>
         public static List<string> Run(Action trigger, params Action<Form>[] steps)
         {
+            Messages.Clear();
             var opened = new List<string>();
             var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             int next = 0;
@@ -58,6 +62,8 @@ namespace TOOVW.Tests
                     if (known.Contains(f) || !f.Visible || f is FormMain) continue;
                     known.Add(f);
                     opened.Add(f.GetType().Name);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) Messages.Add((string)text.GetValue(f));
                     Action<Form> step = next < steps.Length ? steps[next++] : Answer(DialogResult.Cancel);
                     f.BeginInvoke((Action)(() => step(f)));
                 }
