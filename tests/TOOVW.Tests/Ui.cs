@@ -130,7 +130,7 @@ namespace TOOVW.Tests
             return Queue(form).Controls.Cast<Controls.MailItem>().ToList();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             Environment.CurrentDirectory = startFolder;
