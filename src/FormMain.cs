@@ -282,8 +282,9 @@ namespace TOOVW
 
         private void toolStripMenuItemExit_Click(object sender, EventArgs e)
         {
-            // Exiting still raises FormClosed, so the lists are saved.
-            Application.Exit();
+            // Closing the main window raises FormClosed, which saves the lists, and ends the
+            // program. (Mono's Application.Exit closes forms without raising FormClosed.)
+            Close();
         }
 
         private void showOrHide()
