@@ -50,31 +50,25 @@ namespace TOOVW.Tests
         [Fact]
         public void ResendQueuesInStartAndReeditOpensTheNewTaskDialogWithThePaths()
         {
-            var hold = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            hold.Start();
-            try
-            {
-                string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)hold.LocalEndpoint).Port + "/a.txt";
-                TempMailLists.finishedList.Add(new MailInfo("a@example.test", "f", url, "d"));
-                var form = Start();
-                Ui.Type(form, "textBoxPassword", "secret");
-                var sent = Show(form, "tabPageFinished", "listViewFinished");
-                sent.Items[0].Selected = true;
+            string url = SilentUrl("a.txt");
+            TempMailLists.finishedList.Add(new MailInfo("a@example.test", "f", url, "d"));
+            var form = Start();
+            Ui.Type(form, "textBoxPassword", "secret");
+            var sent = Show(form, "tabPageFinished", "listViewFinished");
+            sent.Items[0].Selected = true;
 
-                Ui.Click(form, "toolStripMenuItemResend");
-                var item = Assert.Single(Items(form));
-                Assert.Equal(MailStatus.Start, item.Status);
-                Assert.Equal(url, item.Path);
-                Assert.Single(TempMailLists.finishedList);
+            Ui.Click(form, "toolStripMenuItemResend");
+            var item = Assert.Single(Items(form));
+            Assert.Equal(MailStatus.Start, item.Status);
+            Assert.Equal(url, item.Path);
+            Assert.Single(TempMailLists.finishedList);
 
-                string[] held = null;
-                Ui.Run(() => Ui.Click(form, "toolStripMenuItemReedit"),
-                    f => { held = Ui.Get<ListBox>(f, "listBoxFileList").Items.Cast<string>().ToArray(); Ui.Click(f, "buttonCancel"); });
-                Assert.Equal(new[] { url }, held);
-                Assert.Single(Items(form));
-                Ui.Click(form, "toolStripButtonStopAll");
-            }
-            finally { hold.Stop(); }
+            string[] held = null;
+            Ui.Run(() => Ui.Click(form, "toolStripMenuItemReedit"),
+                f => { held = Ui.Get<ListBox>(f, "listBoxFileList").Items.Cast<string>().ToArray(); Ui.Click(f, "buttonCancel"); });
+            Assert.Equal(new[] { url }, held);
+            Assert.Single(Items(form));
+            Ui.Click(form, "toolStripButtonStopAll");
         }
 
         [Fact]
@@ -106,8 +100,7 @@ namespace TOOVW.Tests
             var form = Start();
             Ui.Click(form, "toolStripMenuItemShowOrHide");
             Assert.False(form.Visible);
-            typeof(FormMain).GetMethod("notifyIconMain_MouseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(form, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+            Ui.Call(form, "notifyIconMain_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.True(form.Visible);
             Assert.Equal(FormWindowState.Normal, form.WindowState);
             Ui.Click(form, "toolStripMenuItemShowOrHideM");

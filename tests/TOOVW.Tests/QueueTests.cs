@@ -88,9 +88,7 @@ namespace TOOVW.Tests
         {
             var dialog = new FormNew();
             dialog.Show();
-            var opened = Ui.Run(() => Ui.Get<LinkLabel>(dialog, "linkLabelSMTP").GetType()
-                .GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(Ui.Get<LinkLabel>(dialog, "linkLabelSMTP"), new object[] { new LinkLabelLinkClickedEventArgs(null) }),
+            var opened = Ui.Run(() => Ui.Call(Ui.Get<LinkLabel>(dialog, "linkLabelSMTP"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)),
                 Ui.Answer(DialogResult.Cancel));
             Assert.Equal(new[] { "FormPreferences" }, opened);
         }
@@ -101,11 +99,11 @@ namespace TOOVW.Tests
             var form = Start();
             var data = new DataObject(DataFormats.FileDrop, new[] { "/tmp/a.txt", "/tmp/b.txt" });
             var drop = new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
-            form.GetType().GetMethod("flowLayoutPanelQueue_DragEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, drop });
+            Ui.Call(form, "flowLayoutPanelQueue_DragEnter", null, drop);
             Assert.Equal(DragDropEffects.Link, drop.Effect);
 
             string[] held = null;
-            Ui.Run(() => form.GetType().GetMethod("flowLayoutPanelQueue_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { null, drop }),
+            Ui.Run(() => Ui.Call(form, "flowLayoutPanelQueue_DragDrop", null, drop),
                 f => { held = Ui.Get<ListBox>(f, "listBoxFileList").Items.Cast<string>().ToArray(); Ui.Click(f, "buttonSendLater"); });
 
             Assert.Equal(new[] { "/tmp/a.txt", "/tmp/b.txt" }, held);
@@ -136,30 +134,23 @@ namespace TOOVW.Tests
         [Fact]
         public void StartAllStopAllAndClearTheQueue()
         {
-            var hold = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            hold.Start();
-            try
-            {
-                var form = Start();
-                Ui.Type(form, "textBoxPassword", "secret");
-                string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)hold.LocalEndpoint).Port + "/a.txt";
-                Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "a@example.test", "folder", url, "text"));
-                Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "b@example.test", "folder", url.Replace("a.txt", "b.txt"), "text"));
+            var form = Start();
+            Ui.Type(form, "textBoxPassword", "secret");
+            Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "a@example.test", "folder", SilentUrl("a.txt"), "text"));
+            Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "b@example.test", "folder", SilentUrl("b.txt"), "text"));
 
-                var opened = Ui.Run(() => Ui.Click(form, "toolStripButtonStartAll"));
-                Assert.Equal(new string[0], Ui.Messages);
-                Assert.All(Items(form), i => Assert.Equal(MailStatus.Start, i.Status));
-                Assert.All(Items(form), i => Assert.Equal("开始发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
-                Ui.Click(form, "toolStripButtonStopAll");
-                Assert.All(Items(form), i => Assert.Equal(MailStatus.Stop, i.Status));
-                Assert.All(Items(form), i => Assert.Equal("停止发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
+            Ui.Run(() => Ui.Click(form, "toolStripButtonStartAll"));
+            Assert.Equal(new string[0], Ui.Messages);
+            Assert.All(Items(form), i => Assert.Equal(MailStatus.Start, i.Status));
+            Assert.All(Items(form), i => Assert.Equal("开始发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
+            Ui.Click(form, "toolStripButtonStopAll");
+            Assert.All(Items(form), i => Assert.Equal(MailStatus.Stop, i.Status));
+            Assert.All(Items(form), i => Assert.Equal("停止发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
 
-                Ui.Run(() => Ui.Click(form, "toolStripButtonClear"), Ui.Answer(DialogResult.No));
-                Assert.Equal(2, Items(form).Count);
-                Ui.Run(() => Ui.Click(form, "toolStripButtonClear"), Ui.Answer(DialogResult.Yes));
-                Assert.Empty(Items(form));
-            }
-            finally { hold.Stop(); }
+            Ui.Run(() => Ui.Click(form, "toolStripButtonClear"), Ui.Answer(DialogResult.No));
+            Assert.Equal(2, Items(form).Count);
+            Ui.Run(() => Ui.Click(form, "toolStripButtonClear"), Ui.Answer(DialogResult.Yes));
+            Assert.Empty(Items(form));
         }
     }
 }

@@ -23,6 +23,12 @@ namespace TOOVW.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        /// <summary> Calls the owner's private event handler or method, as the framework would. </summary>
+        public static void Call(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
         public static void Click(object owner, string name)
         {
             object item = Get<object>(owner, name);
@@ -96,6 +102,7 @@ namespace TOOVW.Tests
     {
         protected readonly string folder;
         readonly string startFolder = Environment.CurrentDirectory;
+        System.Net.Sockets.TcpListener silent;
 
         protected ProgramTest()
         {
@@ -120,6 +127,17 @@ namespace TOOVW.Tests
             return form;
         }
 
+        /// <summary> A web address whose server accepts the connection and never answers, so a download stays in progress. </summary>
+        protected string SilentUrl(string file)
+        {
+            if (silent == null)
+            {
+                silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                silent.Start();
+            }
+            return "http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/" + file;
+        }
+
         protected static FlowLayoutPanel Queue(FormMain form)
         {
             return Ui.Get<FlowLayoutPanel>(form, "flowLayoutPanelQueue");
@@ -133,6 +151,7 @@ namespace TOOVW.Tests
         public virtual void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            if (silent != null) silent.Stop();
             Environment.CurrentDirectory = startFolder;
             try { Directory.Delete(folder, true); } catch { }
         }
