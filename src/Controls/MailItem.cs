@@ -205,9 +205,10 @@ namespace TOOVW.Controls
                         itemInfo.mailStatus = value;
                     }
                     // Relies on imageListStatus holding Stop32, Start32, Error32 and Finished32 at
-                    // indexes 0 to 3.
-                    this.toolStripDropDownButtonChangeStatus.Image = this.imageListStatus.Images[(int)value];
-                    this.toolStripLabelStatus.Text = statusText[(int)value];
+                    // indexes 0 to 3. Shows the status the item ended in, which is Error when
+                    // sending failed at once.
+                    this.toolStripDropDownButtonChangeStatus.Image = this.imageListStatus.Images[(int)itemInfo.mailStatus];
+                    this.toolStripLabelStatus.Text = statusText[(int)itemInfo.mailStatus];
                 }
             }
         }
@@ -323,7 +324,7 @@ namespace TOOVW.Controls
                 sendData.BodyEncoding = System.Text.Encoding.UTF8;
                 sendData.IsBodyHtml = true;
                 sendClient.SendCompleted += new SendCompletedEventHandler(this.sendClient_SendCompleted);
-                sendClient.SendAsync(sendData, null);
+                sendClient.SendAsync(sendData, sendData);
             }
             catch (Exception error)
             {
@@ -354,6 +355,8 @@ namespace TOOVW.Controls
         {
             try
             {
+                // A failed download is reported as an error instead of mailing what it left behind.
+                if (e.Error != null) throw e.Error;
                 // Sends the downloaded copy, using the same path that DownloadFileAsync wrote to.
                 this.send(itemInfo.to, itemInfo.folderName, itemInfo.fileDescription, TempDirectories.download + toolStripLabelFileName.Text);
             }
@@ -369,6 +372,14 @@ namespace TOOVW.Controls
         {
             try
             {
+                // Releases the attachment file and the connection.
+                ((MailMessage)e.UserState).Dispose();
+                sendClient.Dispose();
+                if (e.Error != null)
+                {
+                    MessageBox.Show("发送文件 " + toolStripLabelFileName.Text + " 时发生错误。\n详细信息：" + e.Error.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.Status = MailStatus.Error;
+                }
                 // Keeps an Error status instead of overwriting it with Finished.
                 if (this.Status != MailStatus.Error)
                 {

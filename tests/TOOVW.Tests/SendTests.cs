@@ -114,6 +114,31 @@ namespace TOOVW.Tests
         }
 
         [Fact]
+        public void FailedDownloadOrSendIsShownAsAnErrorAndNothingJoinsTheSentList()
+        {
+            var form = Start();
+            Ui.Type(form, "textBoxPassword", "secret");
+            Action<Controls.MailItem> fails = item =>
+            {
+                Ui.Run(() => { Ui.Click(item, "toolStripButtonStartSending"); Ui.WaitFor(() => item.Status != MailStatus.Start, 10); },
+                    Ui.Answer(DialogResult.OK));
+                Assert.StartsWith("发送文件 ", Assert.Single(Ui.Messages));
+                Assert.Equal(MailStatus.Error, item.Status);
+                Assert.Equal("发生错误", Ui.Get<ToolStripLabel>(item, "toolStripLabelStatus").Text);
+            };
+            fails(Queued(form, "http://127.0.0.1:" + FreePort() + "/report.txt"));
+            fails(Queued(form, Path.Combine(folder, "missing.txt")));
+            string file = Path.Combine(folder, "a.txt");
+            File.WriteAllText(file, "local content");
+            Settings.Default.Port = FreePort();
+            fails(Queued(form, file));
+
+            Assert.Equal(3, Items(form).Count);
+            Assert.Empty(Mails());
+            Assert.Empty(TempMailLists.finishedList);
+        }
+
+        [Fact]
         public void MissingRecipientOrPasswordIsRefusedAndNothingIsSent()
         {
             var form = Start();
