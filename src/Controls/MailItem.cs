@@ -177,7 +177,8 @@ namespace TOOVW.Controls
                     else        // 其它状态
                     {
                         // Unhooks the handlers so that a late download or send completion does not
-                        // call back into this item. The try blocks cover clients that were never
+                        // call back into this item, and cancels the download and the send so that a
+                        // stopped item mails nothing. The try blocks cover clients that were never
                         // created, since downloadClient is only made for web addresses.
                         if (value == MailStatus.Stop && itemInfo.mailStatus == MailStatus.Start)    // 由发送中停止发送
                         {
@@ -185,12 +186,14 @@ namespace TOOVW.Controls
                             {
                                 this.downloadClient.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(this.downloadClient_DownloadProgressChanged);
                                 this.downloadClient.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(this.downloadClient_DownloadFileCompleted);
+                                this.downloadClient.CancelAsync();
                                 this.downloadClient.Dispose();
                             }
                             catch { }
                             try
                             {
                                 this.sendClient.SendCompleted -= new SendCompletedEventHandler(this.sendClient_SendCompleted);
+                                this.sendClient.SendAsyncCancel();
                             }
                             catch { }
                         }

@@ -136,16 +136,26 @@ namespace TOOVW.Tests
         {
             var form = Start();
             Ui.Type(form, "textBoxPassword", "secret");
+            // A web file whose download and a local file whose send never end.
+            Settings.Default.Port = SilentPort();
+            string file = System.IO.Path.Combine(folder, "b.txt");
+            System.IO.File.WriteAllText(file, "local content");
             Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "a@example.test", "folder", SilentUrl("a.txt"), "text"));
-            Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "b@example.test", "folder", SilentUrl("b.txt"), "text"));
+            Queue(form).Controls.Add(new Controls.MailItem(MailStatus.Stop, "b@example.test", "folder", file, "text"));
 
             Ui.Run(() => Ui.Click(form, "toolStripButtonStartAll"));
             Assert.Equal(new string[0], Ui.Messages);
             Assert.All(Items(form), i => Assert.Equal(MailStatus.Start, i.Status));
             Assert.All(Items(form), i => Assert.Equal("开始发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
+            var connections = new[] { SilentConnection(), SilentConnection() };
+            // The download has sent its request; the send waits for the server's greeting.
+            Assert.True(Ui.WaitFor(() => connections.Any(c => c.Available > 0)));
+            var send = connections.Single(c => c.Available == 0);
             Ui.Click(form, "toolStripButtonStopAll");
             Assert.All(Items(form), i => Assert.Equal(MailStatus.Stop, i.Status));
             Assert.All(Items(form), i => Assert.Equal("停止发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
+            send.Send(System.Text.Encoding.ASCII.GetBytes("220 ready\r\n"));
+            Assert.All(connections, c => Assert.True(Closed(c)));
 
             Ui.Run(() => Ui.Click(form, "toolStripButtonClear"), Ui.Answer(DialogResult.No));
             Assert.Equal(2, Items(form).Count);

@@ -127,15 +127,39 @@ namespace TOOVW.Tests
             return form;
         }
 
-        /// <summary> A web address whose server accepts the connection and never answers, so a download stays in progress. </summary>
-        protected string SilentUrl(string file)
+        /// <summary> The port of a server that accepts connections and never answers, so a download or send stays in progress. </summary>
+        protected int SilentPort()
         {
             if (silent == null)
             {
                 silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
                 silent.Start();
             }
-            return "http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/" + file;
+            return ((System.Net.IPEndPoint)silent.LocalEndpoint).Port;
+        }
+
+        protected string SilentUrl(string file)
+        {
+            return "http://127.0.0.1:" + SilentPort() + "/" + file;
+        }
+
+        /// <summary> The next connection that the program makes to the silent server. </summary>
+        protected System.Net.Sockets.Socket SilentConnection()
+        {
+            Assert.True(Ui.WaitFor(() => silent.Pending(), 10));
+            return silent.AcceptSocket();
+        }
+
+        /// <summary> Whether the program closes the connection within a few seconds. </summary>
+        protected static bool Closed(System.Net.Sockets.Socket connection)
+        {
+            var buffer = new byte[4096];
+            return Ui.WaitFor(() =>
+            {
+                if (!connection.Poll(0, System.Net.Sockets.SelectMode.SelectRead)) return false;
+                try { return connection.Receive(buffer) == 0; }
+                catch (System.Net.Sockets.SocketException) { return true; }
+            }, 5);
         }
 
         protected static FlowLayoutPanel Queue(FormMain form)
