@@ -65,7 +65,7 @@ namespace TOOVW.Controls
         public MailItem(string to, string folder, string description, MailStatus status)
             : this()
         {
-            this.itemInfo = new MailItemInfo(to, folder, "", description, status);
+            this.itemInfo = new MailItemInfo(to, folder, "", description, MailStatus.Stop);
             this.textBoxTo.Text = to;
             this.textBoxFolderName.Text = folder;
             this.textBoxDesrciption.Text = description;
