@@ -28,9 +28,10 @@ namespace TOOVW.Dialogs
         private void textBoxPort_Validating(object sender, CancelEventArgs e)
         {
             string text = this.textBoxPort.Text;
-            // Only digits, with at least one nonzero digit: "25" and "0025" pass, while "", "0"
-            // and "000" fail.
-            if(!Regex.IsMatch(text, @"^[0-9]*[1-9][0-9]*$"))
+            ushort port;
+            // Only digits, with at least one nonzero digit, up to 65535: "25" and "0025" pass,
+            // while "", "0", "000" and "65536" fail.
+            if(!Regex.IsMatch(text, @"^[0-9]*[1-9][0-9]*$") || !ushort.TryParse(text, out port))
             {
                 this.errorProviderNotice.SetError(this.textBoxPort, "请输入一个数字作为发送服务器端口号");
             }
@@ -68,6 +69,7 @@ namespace TOOVW.Dialogs
 
         private void buttonDone_Click(object sender, EventArgs e)
         {
+            ushort port;
             // The account tab must be shown first because hidden boxes cannot take focus. Moving
             // focus through the boxes raises Validating on each box it leaves, so the error icons
             // appear.
@@ -77,7 +79,7 @@ namespace TOOVW.Dialogs
             this.textBoxPort.Focus();
             // These are the same tests as the Validating handlers. Those handlers only set icons
             // and never cancel, so this check alone keeps the dialog open.
-            if ((this.textBoxSMTPAddress.Text.Trim() == "") || (!Regex.IsMatch(this.textBoxPort.Text, @"^[0-9]*[1-9][0-9]*$")) || (!Regex.IsMatch(this.textBoxEmail.Text, @"(?<user>[^@]+)@(?<host>.+)")))
+            if ((this.textBoxSMTPAddress.Text.Trim() == "") || (!Regex.IsMatch(this.textBoxPort.Text, @"^[0-9]*[1-9][0-9]*$")) || (!ushort.TryParse(this.textBoxPort.Text, out port)) || (!Regex.IsMatch(this.textBoxEmail.Text, @"(?<user>[^@]+)@(?<host>.+)")))
             {
                 MessageBox.Show("一些必填参数尚未填写，请检查。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

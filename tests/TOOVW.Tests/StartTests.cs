@@ -34,7 +34,7 @@ namespace TOOVW.Tests
         public void PreferencesRefuseABadPortOrEmailAndStoreGoodValues()
         {
             var form = Start();
-            bool stillOpenAfterBadPort = false, stillOpenAfterBadEmail = false;
+            bool stillOpenAfterBadPort = false, stillOpenAfterLargePort = false, stillOpenAfterBadEmail = false;
             Action<Form> fill = f =>
             {
                 Ui.Type(f, "textBoxEmail", "me@example.test");
@@ -42,6 +42,11 @@ namespace TOOVW.Tests
                 Ui.Type(f, "textBoxPort", "0");
                 Ui.Click(f, "buttonDone");
                 stillOpenAfterBadPort = f.Visible;
+                Ui.Type(f, "textBoxPort", "65536");
+                Ui.Click(f, "buttonDone");
+                Ui.Type(f, "textBoxPort", "99999999999");
+                Ui.Click(f, "buttonDone");
+                stillOpenAfterLargePort = f.Visible;
                 Ui.Type(f, "textBoxPort", "2525");
                 Ui.Type(f, "textBoxEmail", "nobody");
                 Ui.Click(f, "buttonDone");
@@ -51,10 +56,11 @@ namespace TOOVW.Tests
                 Ui.Click(f, "buttonDone");
             };
             var opened = Ui.Run(() => Ui.Click(form, "toolStripMenuItemBasicOptions"),
-                fill, Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
+                fill, Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
 
-            Assert.Equal(new[] { "FormPreferences", "MessageBoxForm", "MessageBoxForm" }, opened);
+            Assert.Equal(new[] { "FormPreferences", "MessageBoxForm", "MessageBoxForm", "MessageBoxForm", "MessageBoxForm" }, opened);
             Assert.True(stillOpenAfterBadPort);
+            Assert.True(stillOpenAfterLargePort);
             Assert.True(stillOpenAfterBadEmail);
             Assert.Equal("other@example.test", Settings.Default.EMail);
             Assert.Equal("mail.example.test", Settings.Default.SMTPAddress);
