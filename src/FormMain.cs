@@ -66,59 +66,73 @@ namespace TOOVW
             //创建文件夹
             try
             {
-                // Failures while creating folders are ignored here.
                 if (!Directory.Exists(Options.TempDirectories.download)) { Directory.CreateDirectory(Options.TempDirectories.download); }
                 if (!Directory.Exists(Options.TempDirectories.queue)) { Directory.CreateDirectory(Options.TempDirectories.queue); }
                 if (!Directory.Exists(Options.TempDirectories.finished)) { Directory.CreateDirectory(Options.TempDirectories.finished); }
                 if (!Directory.Exists(Options.TempDirectories.deleted)) { Directory.CreateDirectory(Options.TempDirectories.deleted); }
             }
-            catch { }
+            catch (Exception err)
+            {
+                // The program still starts; a list whose folder is missing is not loaded.
+                MessageBox.Show("创建文件夹时发生错误。\n" +
+                                "详细信息：" + err.Message,
+                                Application.ProductName,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
+            }
             //载入队列列表
             DirectoryInfo d = new DirectoryInfo(Options.TempDirectories.queue);
             // Each saved file is read on its own. A file that cannot be opened or does not
-            // deserialize is skipped silently, and the rest still load.
-            foreach (FileInfo f in d.GetFiles())
-            {
-                try
+            // deserialize is skipped silently, and the rest still load; each file is closed
+            // either way.
+            if (d.Exists)
+                foreach (FileInfo f in d.GetFiles())
                 {
-                    System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open);
-                    XmlSerializer serializer = new XmlSerializer(typeof(Options.MailItemInfo));
-                    Options.MailItemInfo myMailItemInfo = (Options.MailItemInfo)serializer.Deserialize(stream);
-                    stream.Close();
-                    // The item is recreated with its saved status, so a stopped or finished item
-                    // keeps that state across runs.
-                    flowLayoutPanelQueue.Controls.Add(new Controls.MailItem(myMailItemInfo.mailStatus, myMailItemInfo.to, myMailItemInfo.folderName, myMailItemInfo.filePath, myMailItemInfo.fileDescription));
+                    try
+                    {
+                        using (System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open))
+                        {
+                            XmlSerializer serializer = new XmlSerializer(typeof(Options.MailItemInfo));
+                            Options.MailItemInfo myMailItemInfo = (Options.MailItemInfo)serializer.Deserialize(stream);
+                            // The item is recreated with its saved status, so a stopped or finished item
+                            // keeps that state across runs.
+                            flowLayoutPanelQueue.Controls.Add(new Controls.MailItem(myMailItemInfo.mailStatus, myMailItemInfo.to, myMailItemInfo.folderName, myMailItemInfo.filePath, myMailItemInfo.fileDescription));
+                        }
+                    }
+                    catch { }
                 }
-                catch { }
-            }
             //载入已完成列表
             d = new DirectoryInfo(Options.TempDirectories.finished);
-            foreach (FileInfo f in d.GetFiles())
-            {
-                try
+            if (d.Exists)
+                foreach (FileInfo f in d.GetFiles())
                 {
-                    System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open);
-                    XmlSerializer serializer = new XmlSerializer(typeof(Options.MailInfo));
-                    Options.MailInfo myMailInfo = (Options.MailInfo)serializer.Deserialize(stream);
-                    stream.Close();
-                    Options.TempMailLists.finishedList.Add(myMailInfo);
+                    try
+                    {
+                        using (System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open))
+                        {
+                            XmlSerializer serializer = new XmlSerializer(typeof(Options.MailInfo));
+                            Options.MailInfo myMailInfo = (Options.MailInfo)serializer.Deserialize(stream);
+                            Options.TempMailLists.finishedList.Add(myMailInfo);
+                        }
+                    }
+                    catch { }
                 }
-                catch { }
-            }
             //载入已删除列表
             d = new DirectoryInfo(Options.TempDirectories.deleted);
-            foreach (FileInfo f in d.GetFiles())
-            {
-                try
+            if (d.Exists)
+                foreach (FileInfo f in d.GetFiles())
                 {
-                    System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open);
-                    XmlSerializer serializer = new XmlSerializer(typeof(Options.MailInfo));
-                    Options.MailInfo myMailInfo = (Options.MailInfo)serializer.Deserialize(stream);
-                    stream.Close();
-                    Options.TempMailLists.deletedList.Add(myMailInfo);
+                    try
+                    {
+                        using (System.IO.Stream stream = new FileStream(f.FullName, FileMode.Open))
+                        {
+                            XmlSerializer serializer = new XmlSerializer(typeof(Options.MailInfo));
+                            Options.MailInfo myMailInfo = (Options.MailInfo)serializer.Deserialize(stream);
+                            Options.TempMailLists.deletedList.Add(myMailInfo);
+                        }
+                    }
+                    catch { }
                 }
-                catch { }
-            }
         }
 
         /// <summary>

@@ -85,12 +85,17 @@ namespace TOOVW.Tests
 
             TempMailLists.finishedList.Clear();
             TempMailLists.deletedList.Clear();
+            foreach (string list in new[] { "queue", "finished", "deleted" })
+                File.WriteAllText(Path.Combine(folder, list, "bad.xml"), "not xml");
             form = Start();
             var item = Assert.Single(Items(form));
             Assert.Equal("/tmp/queued.txt", item.Path);
             Assert.Equal(MailStatus.Stop, item.Status);
             Assert.Equal("/tmp/sent.txt", Assert.Single(TempMailLists.finishedList.Cast<MailInfo>()).filePath);
             Assert.Equal("/tmp/deleted.txt", Assert.Single(TempMailLists.deletedList.Cast<MailInfo>()).filePath);
+            // The unreadable files were skipped and closed.
+            foreach (string list in new[] { "queue", "finished", "deleted" })
+                File.Open(Path.Combine(folder, list, "bad.xml"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         [Fact]

@@ -23,6 +23,19 @@ namespace TOOVW.Tests
         }
 
         [Fact]
+        public void AFolderThatCannotBeMadeIsReportedAndTheProgramStillStarts()
+        {
+            // A file stands where the deleted folder's parent should be.
+            File.WriteAllText(Path.Combine(folder, "blocked"), "");
+            Settings.Default["DeletedFolder"] = "blocked/deleted";
+            FormMain form = null;
+            Ui.Run(() => form = Start(), Ui.Answer(DialogResult.OK));
+
+            Assert.StartsWith("创建文件夹时发生错误。", Assert.Single(Ui.Messages));
+            Assert.True(form.Visible);
+        }
+
+        [Fact]
         public void ConfiguredStartOpensNoDialog()
         {
             FormMain form = null;
