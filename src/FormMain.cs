@@ -136,10 +136,10 @@ namespace TOOVW
         }
 
         /// <summary>
-        /// Runs on any close, including Application.Exit from the menus. Each folder is emptied and
-        /// then rewritten with one XML file per entry, so it ends up holding exactly the current
-        /// entries. A single try covers all three lists, so one exception stops the rest of the
-        /// saving. Files already deleted by then stay deleted.
+        /// Runs on any close, including Exit from the menus. Each folder is emptied and then
+        /// rewritten with one XML file per entry, so it ends up holding exactly the current
+        /// entries. Each list has its own try, so a list that cannot be saved is reported and the
+        /// others are still saved.
         /// </summary>
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -169,6 +169,10 @@ namespace TOOVW
                     serializer.Serialize(writer, new Options.MailItemInfo(mI.To, mI.Folder, mI.Path, mI.Description, mI.Status));
                     writer.Close();
                 }
+            }
+            catch (Exception err) { showSaveError(err); }
+            try
+            {
                 d = new DirectoryInfo(Options.TempDirectories.finished);
                 foreach (FileInfo f in d.GetFiles()) { f.Delete(); }
                 for (int i = 0; i < Options.TempMailLists.finishedList.Count; i++)
@@ -180,6 +184,10 @@ namespace TOOVW
                     serializer.Serialize(writer, mI);
                     writer.Close();
                 }
+            }
+            catch (Exception err) { showSaveError(err); }
+            try
+            {
                 d = new DirectoryInfo(Options.TempDirectories.deleted);
                 foreach (FileInfo f in d.GetFiles()) { f.Delete(); }
                 for (int i = 0; i < Options.TempMailLists.deletedList.Count; i++)
@@ -191,7 +199,16 @@ namespace TOOVW
                     writer.Close();
                 }
             }
-            catch { }
+            catch (Exception err) { showSaveError(err); }
+        }
+
+        void showSaveError(Exception err)
+        {
+            MessageBox.Show("保存列表时发生错误。\n" +
+                            "详细信息：" + err.Message,
+                            Application.ProductName,
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
         }
 
         private void toolStripButtonStartAll_Click(object sender, EventArgs e)

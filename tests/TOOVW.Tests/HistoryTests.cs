@@ -99,6 +99,20 @@ namespace TOOVW.Tests
         }
 
         [Fact]
+        public void AListThatCannotBeSavedIsReportedAndTheOthersAreStillSaved()
+        {
+            var form = Start();
+            TempMailLists.finishedList.Add(new MailInfo("s@example.test", "f", "/tmp/sent.txt", "d"));
+            TempMailLists.deletedList.Add(new MailInfo("d@example.test", "f", "/tmp/deleted.txt", "d"));
+            Directory.Delete(Path.Combine(folder, "finished"));
+            File.WriteAllText(Path.Combine(folder, "finished"), "");
+
+            Ui.Run(() => form.Close(), Ui.Answer(DialogResult.OK));
+            Assert.StartsWith("保存列表时发生错误。", Assert.Single(Ui.Messages));
+            Assert.Single(Directory.GetFiles(Path.Combine(folder, "deleted")));
+        }
+
+        [Fact]
         public void ShowOrHideAndTrayDoubleClickToggleTheWindow()
         {
             // Minimizing is not tested: without a window manager X11 reports no minimized state.
