@@ -11,15 +11,20 @@ namespace TOOVW
         [STAThread]
         private static void Main()
         {
-            // Any exception escaping the message loop ends the program without a message.
+            // Any exception escaping the message loop is shown, then the program ends.
             try
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new FormMain());
             }
-            catch
+            catch (Exception err)
             {
+                MessageBox.Show("发生错误，程序将退出。\n" +
+                                "详细信息：" + err.Message,
+                                Application.ProductName,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
             }
         }
     }
