@@ -212,6 +212,7 @@ namespace TOOVW.Dialogs
 					listBoxFileList.SetSelected(0, true);
 				}
 			}
+			frm.Dispose();
 		}
 
 		/// <summary> 载入最后一次记录的邮件属性 </summary>
@@ -227,7 +228,10 @@ namespace TOOVW.Dialogs
 		/// <summary> SMTP帐户设置 </summary>
 		private void linkLabelSMTP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			new FormPreferences().ShowDialog();
+			using(FormPreferences preferences = new FormPreferences())
+			{
+				preferences.ShowDialog();
+			}
 		}
 
 		/// <summary> 用户拖拽文件或文件夹时处理 </summary>
