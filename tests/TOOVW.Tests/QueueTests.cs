@@ -136,7 +136,7 @@ namespace TOOVW.Tests
         {
             var form = Start();
             Ui.Type(form, "textBoxPassword", "secret");
-            // A web file whose download and a local file whose send never end.
+            // Both items reach a server that never answers, so the download and the send stay in progress.
             Settings.Default.Port = SilentPort();
             string file = System.IO.Path.Combine(folder, "b.txt");
             System.IO.File.WriteAllText(file, "local content");
@@ -154,6 +154,7 @@ namespace TOOVW.Tests
             Ui.Click(form, "toolStripButtonStopAll");
             Assert.All(Items(form), i => Assert.Equal(MailStatus.Stop, i.Status));
             Assert.All(Items(form), i => Assert.Equal("停止发送", Ui.Get<ToolStripLabel>(i, "toolStripLabelStatus").Text));
+            // Once greeted, a send that was not cancelled would go on; a cancelled one closes.
             send.Send(System.Text.Encoding.ASCII.GetBytes("220 ready\r\n"));
             Assert.All(connections, c => Assert.True(Closed(c)));
 
