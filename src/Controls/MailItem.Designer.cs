@@ -48,7 +48,7 @@ namespace TOOVW.Controls
             this.textBoxFolderName = new System.Windows.Forms.TextBox();
             this.textBoxFilePath = new System.Windows.Forms.TextBox();
             this.buttonSelectAFile = new System.Windows.Forms.Button();
-            this.textBoxDesrciption = new System.Windows.Forms.TextBox();
+            this.textBoxDescription = new System.Windows.Forms.TextBox();
             this.labelFolderName = new System.Windows.Forms.Label();
             this.labelFilePath = new System.Windows.Forms.Label();
             this.groupBoxDescription = new System.Windows.Forms.GroupBox();
@@ -216,17 +216,17 @@ namespace TOOVW.Controls
             this.buttonSelectAFile.UseVisualStyleBackColor = true;
             this.buttonSelectAFile.Click += new System.EventHandler(this.buttonSelectAFile_Click);
             // 
-            // textBoxDesrciption
+            // textBoxDescription
             // 
-            this.textBoxDesrciption.BackColor = System.Drawing.Color.LightGoldenrodYellow;
-            this.textBoxDesrciption.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBoxDesrciption.Location = new System.Drawing.Point(3, 17);
-            this.textBoxDesrciption.Multiline = true;
-            this.textBoxDesrciption.Name = "textBoxDesrciption";
-            this.textBoxDesrciption.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBoxDesrciption.Size = new System.Drawing.Size(386, 103);
-            this.textBoxDesrciption.TabIndex = 5;
-            this.toolTipNotice.SetToolTip(this.textBoxDesrciption, "输入文件说明，作为邮件正文");
+            this.textBoxDescription.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.textBoxDescription.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxDescription.Location = new System.Drawing.Point(3, 17);
+            this.textBoxDescription.Multiline = true;
+            this.textBoxDescription.Name = "textBoxDescription";
+            this.textBoxDescription.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBoxDescription.Size = new System.Drawing.Size(386, 103);
+            this.textBoxDescription.TabIndex = 5;
+            this.toolTipNotice.SetToolTip(this.textBoxDescription, "输入文件说明，作为邮件正文");
             // 
             // labelFolderName
             // 
@@ -248,7 +248,7 @@ namespace TOOVW.Controls
             // 
             // groupBoxDescription
             // 
-            this.groupBoxDescription.Controls.Add(this.textBoxDesrciption);
+            this.groupBoxDescription.Controls.Add(this.textBoxDescription);
             this.groupBoxDescription.Location = new System.Drawing.Point(5, 145);
             this.groupBoxDescription.Name = "groupBoxDescription";
             this.groupBoxDescription.Size = new System.Drawing.Size(392, 123);
@@ -346,7 +346,7 @@ namespace TOOVW.Controls
         private TextBox textBoxFilePath;
         private Button buttonSelectAFile;
         private GroupBox groupBoxDescription;
-        private TextBox textBoxDesrciption;
+        private TextBox textBoxDescription;
         private OpenFileDialog openFileDialogSelectAFile;
         private ToolStripButton toolStripButtonStartSending;
         private Panel panelSendingStatus;

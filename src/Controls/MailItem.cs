@@ -55,7 +55,7 @@ namespace TOOVW.Controls
             this.textBoxTo.Text = to;
             this.textBoxFilePath.Text = path;
             this.textBoxFolderName.Text = folder;
-            this.textBoxDesrciption.Text = description;
+            this.textBoxDescription.Text = description;
             this.Status = status;
         }
 
@@ -68,7 +68,7 @@ namespace TOOVW.Controls
             this.itemInfo = new MailItemInfo(to, folder, "", description, MailStatus.Stop);
             this.textBoxTo.Text = to;
             this.textBoxFolderName.Text = folder;
-            this.textBoxDesrciption.Text = description;
+            this.textBoxDescription.Text = description;
             this.Status = status;
         }
         #endregion 构造函数
@@ -107,7 +107,7 @@ namespace TOOVW.Controls
             get { return this.buttonSelectAFile.Enabled; }
             set
             {
-                this.textBoxTo.ReadOnly = this.textBoxFolderName.ReadOnly = this.textBoxFilePath.ReadOnly = this.textBoxDesrciption.ReadOnly = !value;
+                this.textBoxTo.ReadOnly = this.textBoxFolderName.ReadOnly = this.textBoxFilePath.ReadOnly = this.textBoxDescription.ReadOnly = !value;
                 this.buttonSelectAFile.Enabled = value;
             }
         }
@@ -144,10 +144,10 @@ namespace TOOVW.Controls
                             this.textBoxFilePath.SelectAll();
                             return;
                         }
-                        if (this.textBoxDesrciption.Text.Trim() == "")
+                        if (this.textBoxDescription.Text.Trim() == "")
                         {
                             MessageBox.Show("请输入文件说明，并单击[保存修改]。", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            this.textBoxDesrciption.SelectAll();
+                            this.textBoxDescription.SelectAll();
                             return;
                         }
                         if (TempPassword.password == "")
@@ -235,7 +235,7 @@ namespace TOOVW.Controls
             itemInfo.to = this.textBoxTo.Text;
             itemInfo.folderName = this.textBoxFolderName.Text;
             itemInfo.filePath = this.textBoxFilePath.Text;
-            itemInfo.fileDescription = this.textBoxDesrciption.Text;
+            itemInfo.fileDescription = this.textBoxDescription.Text;
             try
             {
                 if (Uri.IsWellFormedUriString(itemInfo.filePath, UriKind.Absolute))

@@ -31,7 +31,7 @@ namespace TOOVW.Dialogs
 			this.linkLabelSMTP = new System.Windows.Forms.LinkLabel();
 			this.checkBoxRememberLast = new System.Windows.Forms.CheckBox();
 			this.groupBoxDescription = new System.Windows.Forms.GroupBox();
-			this.textBoxDesrciption = new System.Windows.Forms.TextBox();
+			this.textBoxDescription = new System.Windows.Forms.TextBox();
 			this.textBoxFolderName = new System.Windows.Forms.TextBox();
 			this.labelTo = new System.Windows.Forms.Label();
 			this.labelFolderName = new System.Windows.Forms.Label();
@@ -203,7 +203,7 @@ namespace TOOVW.Dialogs
 			// 
 			// groupBoxDescription
 			// 
-			this.groupBoxDescription.Controls.Add(this.textBoxDesrciption);
+			this.groupBoxDescription.Controls.Add(this.textBoxDescription);
 			this.groupBoxDescription.Location = new System.Drawing.Point(6, 68);
 			this.groupBoxDescription.Name = "groupBoxDescription";
 			this.groupBoxDescription.Size = new System.Drawing.Size(257, 100);
@@ -211,17 +211,17 @@ namespace TOOVW.Dialogs
 			this.groupBoxDescription.TabStop = false;
 			this.groupBoxDescription.Text = "文件说明";
 			// 
-			// textBoxDesrciption
+			// textBoxDescription
 			// 
-			this.textBoxDesrciption.BackColor = System.Drawing.SystemColors.Window;
-			this.textBoxDesrciption.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.textBoxDesrciption.Location = new System.Drawing.Point(3, 17);
-			this.textBoxDesrciption.Multiline = true;
-			this.textBoxDesrciption.Name = "textBoxDesrciption";
-			this.textBoxDesrciption.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-			this.textBoxDesrciption.Size = new System.Drawing.Size(251, 80);
-			this.textBoxDesrciption.TabIndex = 4;
-			this.toolTipNotice.SetToolTip(this.textBoxDesrciption, "输入文件说明，作为邮件正文");
+			this.textBoxDescription.BackColor = System.Drawing.SystemColors.Window;
+			this.textBoxDescription.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.textBoxDescription.Location = new System.Drawing.Point(3, 17);
+			this.textBoxDescription.Multiline = true;
+			this.textBoxDescription.Name = "textBoxDescription";
+			this.textBoxDescription.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			this.textBoxDescription.Size = new System.Drawing.Size(251, 80);
+			this.textBoxDescription.TabIndex = 4;
+			this.toolTipNotice.SetToolTip(this.textBoxDescription, "输入文件说明，作为邮件正文");
 			// 
 			// textBoxFolderName
 			// 
@@ -335,7 +335,7 @@ namespace TOOVW.Dialogs
 		private System.Windows.Forms.Button buttonSending;
 		private System.Windows.Forms.Button buttonCancel;
 		private System.Windows.Forms.GroupBox groupBoxDescription;
-		private System.Windows.Forms.TextBox textBoxDesrciption;
+		private System.Windows.Forms.TextBox textBoxDescription;
 		private System.Windows.Forms.TextBox textBoxFolderName;
 		private System.Windows.Forms.Label labelTo;
 		private System.Windows.Forms.Label labelFolderName;

@@ -48,7 +48,7 @@ namespace TOOVW.Dialogs
 		public string Description
 		{
 			get {
-				return textBoxDesrciption.Text;
+				return textBoxDescription.Text;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace TOOVW.Dialogs
 		private void FormNew_Load(object sender, EventArgs e)
 		{
 			// Load last record.
-			textBoxDesrciption.Text = Settings.Default.Description;
+			textBoxDescription.Text = Settings.Default.Description;
 			textBoxFolderName.Text = Settings.Default.Folder;
 			textBoxTo.Text = Settings.Default.To;
 			checkBoxRememberLast.Checked = Settings.Default.RememberLastMailProperties;
@@ -309,7 +309,7 @@ namespace TOOVW.Dialogs
 			{
 				Settings.Default.To = textBoxTo.Text;
 				Settings.Default.Folder = textBoxFolderName.Text;
-				Settings.Default.Description = textBoxDesrciption.Text;
+				Settings.Default.Description = textBoxDescription.Text;
 			}
 		}
     }

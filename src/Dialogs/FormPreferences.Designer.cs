@@ -48,7 +48,7 @@ namespace TOOVW.Dialogs
             this.tabPageDefaultMailProperties = new System.Windows.Forms.TabPage();
             this.checkBoxRememberLast = new System.Windows.Forms.CheckBox();
             this.groupBoxDescription = new System.Windows.Forms.GroupBox();
-            this.textBoxDesrciption = new System.Windows.Forms.TextBox();
+            this.textBoxDescription = new System.Windows.Forms.TextBox();
             this.textBoxFolderName = new System.Windows.Forms.TextBox();
             this.labelTo = new System.Windows.Forms.Label();
             this.labelFolderName = new System.Windows.Forms.Label();
@@ -249,7 +249,7 @@ namespace TOOVW.Dialogs
             // 
             // groupBoxDescription
             // 
-            this.groupBoxDescription.Controls.Add(this.textBoxDesrciption);
+            this.groupBoxDescription.Controls.Add(this.textBoxDescription);
             this.groupBoxDescription.Location = new System.Drawing.Point(3, 60);
             this.groupBoxDescription.Name = "groupBoxDescription";
             this.groupBoxDescription.Size = new System.Drawing.Size(280, 84);
@@ -257,16 +257,16 @@ namespace TOOVW.Dialogs
             this.groupBoxDescription.TabStop = false;
             this.groupBoxDescription.Text = "文件说明";
             // 
-            // textBoxDesrciption
+            // textBoxDescription
             // 
-            this.textBoxDesrciption.BackColor = System.Drawing.SystemColors.Window;
-            this.textBoxDesrciption.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBoxDesrciption.Location = new System.Drawing.Point(3, 17);
-            this.textBoxDesrciption.Multiline = true;
-            this.textBoxDesrciption.Name = "textBoxDesrciption";
-            this.textBoxDesrciption.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.textBoxDesrciption.Size = new System.Drawing.Size(274, 64);
-            this.textBoxDesrciption.TabIndex = 3;
+            this.textBoxDescription.BackColor = System.Drawing.SystemColors.Window;
+            this.textBoxDescription.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxDescription.Location = new System.Drawing.Point(3, 17);
+            this.textBoxDescription.Multiline = true;
+            this.textBoxDescription.Name = "textBoxDescription";
+            this.textBoxDescription.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBoxDescription.Size = new System.Drawing.Size(274, 64);
+            this.textBoxDescription.TabIndex = 3;
             // 
             // textBoxFolderName
             // 
@@ -353,7 +353,7 @@ namespace TOOVW.Dialogs
         private System.Windows.Forms.TextBox textBoxSMTPAddress;
         private System.Windows.Forms.Label labelSMTPAddressTip;
         private System.Windows.Forms.GroupBox groupBoxDescription;
-        private System.Windows.Forms.TextBox textBoxDesrciption;
+        private System.Windows.Forms.TextBox textBoxDescription;
         private System.Windows.Forms.TextBox textBoxFolderName;
         private System.Windows.Forms.Label labelTo;
         private System.Windows.Forms.Label labelFolderName;

@@ -59,7 +59,7 @@ namespace TOOVW.Dialogs
         private void FormPreferences_Load(object sender, EventArgs e)
         {
             this.checkBoxRememberLast.Checked = Properties.Settings.Default.RememberLastMailProperties;
-            this.textBoxDesrciption.Text = Properties.Settings.Default.Description;
+            this.textBoxDescription.Text = Properties.Settings.Default.Description;
             this.textBoxEmail.Text = Properties.Settings.Default.EMail;
             this.textBoxFolderName.Text = Properties.Settings.Default.Folder;
             this.textBoxPort.Text = Properties.Settings.Default.Port.ToString();
@@ -88,7 +88,7 @@ namespace TOOVW.Dialogs
                 // This writes only the in-memory settings; they reach disk only when
                 // Settings.Default.Save runs.
                 Properties.Settings.Default.RememberLastMailProperties = this.checkBoxRememberLast.Checked;
-                Properties.Settings.Default.Description = this.textBoxDesrciption.Text;
+                Properties.Settings.Default.Description = this.textBoxDescription.Text;
                 Properties.Settings.Default.EMail = this.textBoxEmail.Text;
                 Properties.Settings.Default.Folder = this.textBoxFolderName.Text;
                 Properties.Settings.Default.Port = Convert.ToInt32(this.textBoxPort.Text);
