@@ -38,7 +38,7 @@ namespace TOOVW
             this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.imageListMainTab = new System.Windows.Forms.ImageList(this.components);
-            this.toolStripHistor = new System.Windows.Forms.ToolStrip();
+            this.toolStripHistory = new System.Windows.Forms.ToolStrip();
             this.toolStripDropDownButtonResend = new System.Windows.Forms.ToolStripDropDownButton();
             this.toolStripMenuItemResend = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemReedit = new System.Windows.Forms.ToolStripMenuItem();
@@ -102,7 +102,7 @@ namespace TOOVW
             this.tabPageSending.SuspendLayout();
             this.tabPageFinished.SuspendLayout();
             this.tabPageDeleted.SuspendLayout();
-            this.toolStripHistor.SuspendLayout();
+            this.toolStripHistory.SuspendLayout();
             this.panelOptions.SuspendLayout();
             this.menuStripMain.SuspendLayout();
             this.toolStripMain.SuspendLayout();
@@ -112,7 +112,7 @@ namespace TOOVW
             // toolStripContainerMain
             // 
             this.toolStripContainerMain.ContentPanel.Controls.Add(this.tabControlMain);
-            this.toolStripContainerMain.ContentPanel.Controls.Add(this.toolStripHistor);
+            this.toolStripContainerMain.ContentPanel.Controls.Add(this.toolStripHistory);
             this.toolStripContainerMain.ContentPanel.Controls.Add(this.panelOptions);
             this.toolStripContainerMain.ContentPanel.Size = new System.Drawing.Size(442, 487);
             this.toolStripContainerMain.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -279,25 +279,25 @@ namespace TOOVW
             this.imageListMainTab.Images.SetKeyName(1, "");
             this.imageListMainTab.Images.SetKeyName(2, "Error16.png");
             // 
-            // toolStripHistor
+            // toolStripHistory
             // 
-            this.toolStripHistor.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.toolStripHistor.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this.toolStripHistor.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripHistory.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.toolStripHistory.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStripHistory.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripDropDownButtonResend,
             this.toolStripButtonRemove,
             this.toolStripButtonClearD,
             this.toolStripButtonCancelSelectAll,
             this.toolStripButtonSelectAll});
-            this.toolStripHistor.Location = new System.Drawing.Point(0, 31);
-            this.toolStripHistor.Name = "toolStripHistor";
-            this.toolStripHistor.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
-            this.toolStripHistor.ShowItemToolTips = false;
-            this.toolStripHistor.Size = new System.Drawing.Size(442, 25);
-            this.toolStripHistor.Stretch = true;
-            this.toolStripHistor.TabIndex = 9;
-            this.toolStripHistor.Text = "文件列表操作";
-            this.toolStripHistor.Visible = false;
+            this.toolStripHistory.Location = new System.Drawing.Point(0, 31);
+            this.toolStripHistory.Name = "toolStripHistory";
+            this.toolStripHistory.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.toolStripHistory.ShowItemToolTips = false;
+            this.toolStripHistory.Size = new System.Drawing.Size(442, 25);
+            this.toolStripHistory.Stretch = true;
+            this.toolStripHistory.TabIndex = 9;
+            this.toolStripHistory.Text = "文件列表操作";
+            this.toolStripHistory.Visible = false;
             // 
             // toolStripDropDownButtonResend
             // 
@@ -793,8 +793,8 @@ namespace TOOVW
             this.tabPageSending.ResumeLayout(false);
             this.tabPageFinished.ResumeLayout(false);
             this.tabPageDeleted.ResumeLayout(false);
-            this.toolStripHistor.ResumeLayout(false);
-            this.toolStripHistor.PerformLayout();
+            this.toolStripHistory.ResumeLayout(false);
+            this.toolStripHistory.PerformLayout();
             this.panelOptions.ResumeLayout(false);
             this.panelOptions.PerformLayout();
             this.menuStripMain.ResumeLayout(false);
@@ -871,7 +871,7 @@ namespace TOOVW
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ColumnHeader columnHeader3;
         private System.Windows.Forms.ColumnHeader columnHeader4;
-        private System.Windows.Forms.ToolStrip toolStripHistor;
+        private System.Windows.Forms.ToolStrip toolStripHistory;
         private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButtonResend;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemResend;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReedit;

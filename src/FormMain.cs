@@ -377,7 +377,7 @@ namespace TOOVW
         {
             // The history toolbar is hidden on the sending tab (index 0) and shown on both history
             // tabs.
-            toolStripHistor.Visible = tabControlMain.SelectedIndex == 0 ? false : true;
+            toolStripHistory.Visible = tabControlMain.SelectedIndex == 0 ? false : true;
             // The list view is rebuilt from the list every time its tab is shown, so row N is
             // entry N. Remove, resend and re-edit all rely on Items.IndexOf matching the list
             // index. Groups[0] is the local group and Groups[1] the network group, by the order

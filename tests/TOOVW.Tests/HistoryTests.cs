@@ -22,7 +22,7 @@ namespace TOOVW.Tests
             TempMailLists.finishedList.Add(new MailInfo("b@example.test", "f", "http://files.example.test/b.txt", "d"));
             var form = Start();
             var sent = Show(form, "tabPageFinished", "listViewFinished");
-            Assert.True(Ui.Get<ToolStrip>(form, "toolStripHistor").Visible);
+            Assert.True(Ui.Get<ToolStrip>(form, "toolStripHistory").Visible);
             Assert.Equal(new[] { "本地文件", "网络文件" }, sent.Items.Cast<ListViewItem>().Select(i => i.Group.Header));
 
             Ui.Click(form, "toolStripButtonSelectAll");
@@ -44,7 +44,7 @@ namespace TOOVW.Tests
             Assert.Single(TempMailLists.finishedList);
 
             Show(form, "tabPageSending", "listViewFinished");
-            Assert.False(Ui.Get<ToolStrip>(form, "toolStripHistor").Visible);
+            Assert.False(Ui.Get<ToolStrip>(form, "toolStripHistory").Visible);
         }
 
         [Fact]
