@@ -27,7 +27,7 @@ namespace TOOVW.Dialogs
 			this.toolStripButtonClear = new System.Windows.Forms.ToolStripButton();
 			this.toolStripButtonCancelSelectAll = new System.Windows.Forms.ToolStripButton();
 			this.toolStripButtonSelectAll = new System.Windows.Forms.ToolStripButton();
-			this.groupBoxMailProperites = new System.Windows.Forms.GroupBox();
+			this.groupBoxMailProperties = new System.Windows.Forms.GroupBox();
 			this.linkLabelSMTP = new System.Windows.Forms.LinkLabel();
 			this.checkBoxRememberLast = new System.Windows.Forms.CheckBox();
 			this.groupBoxDescription = new System.Windows.Forms.GroupBox();
@@ -43,7 +43,7 @@ namespace TOOVW.Dialogs
 			this.toolTipNotice = new System.Windows.Forms.ToolTip(this.components);
 			this.groupBoxFileList.SuspendLayout();
 			this.toolStripFileList.SuspendLayout();
-			this.groupBoxMailProperites.SuspendLayout();
+			this.groupBoxMailProperties.SuspendLayout();
 			this.groupBoxDescription.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -162,21 +162,21 @@ namespace TOOVW.Dialogs
 			this.toolStripButtonSelectAll.Text = "全选";
 			this.toolStripButtonSelectAll.Click += new System.EventHandler(this.toolStripButtonSelectAll_Click);
 			// 
-			// groupBoxMailProperites
+			// groupBoxMailProperties
 			// 
-			this.groupBoxMailProperites.Controls.Add(this.linkLabelSMTP);
-			this.groupBoxMailProperites.Controls.Add(this.checkBoxRememberLast);
-			this.groupBoxMailProperites.Controls.Add(this.groupBoxDescription);
-			this.groupBoxMailProperites.Controls.Add(this.textBoxFolderName);
-			this.groupBoxMailProperites.Controls.Add(this.labelTo);
-			this.groupBoxMailProperites.Controls.Add(this.labelFolderName);
-			this.groupBoxMailProperites.Controls.Add(this.textBoxTo);
-			this.groupBoxMailProperites.Location = new System.Drawing.Point(286, 21);
-			this.groupBoxMailProperites.Name = "groupBoxMailProperites";
-			this.groupBoxMailProperites.Size = new System.Drawing.Size(269, 196);
-			this.groupBoxMailProperites.TabIndex = 0;
-			this.groupBoxMailProperites.TabStop = false;
-			this.groupBoxMailProperites.Text = "邮件属性";
+			this.groupBoxMailProperties.Controls.Add(this.linkLabelSMTP);
+			this.groupBoxMailProperties.Controls.Add(this.checkBoxRememberLast);
+			this.groupBoxMailProperties.Controls.Add(this.groupBoxDescription);
+			this.groupBoxMailProperties.Controls.Add(this.textBoxFolderName);
+			this.groupBoxMailProperties.Controls.Add(this.labelTo);
+			this.groupBoxMailProperties.Controls.Add(this.labelFolderName);
+			this.groupBoxMailProperties.Controls.Add(this.textBoxTo);
+			this.groupBoxMailProperties.Location = new System.Drawing.Point(286, 21);
+			this.groupBoxMailProperties.Name = "groupBoxMailProperties";
+			this.groupBoxMailProperties.Size = new System.Drawing.Size(269, 196);
+			this.groupBoxMailProperties.TabIndex = 0;
+			this.groupBoxMailProperties.TabStop = false;
+			this.groupBoxMailProperties.Text = "邮件属性";
 			// 
 			// linkLabelSMTP
 			// 
@@ -306,7 +306,7 @@ namespace TOOVW.Dialogs
 			this.Controls.Add(this.buttonSendLater);
 			this.Controls.Add(this.buttonCancel);
 			this.Controls.Add(this.buttonSending);
-			this.Controls.Add(this.groupBoxMailProperites);
+			this.Controls.Add(this.groupBoxMailProperties);
 			this.Controls.Add(this.groupBoxFileList);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -323,15 +323,15 @@ namespace TOOVW.Dialogs
 			this.groupBoxFileList.PerformLayout();
 			this.toolStripFileList.ResumeLayout(false);
 			this.toolStripFileList.PerformLayout();
-			this.groupBoxMailProperites.ResumeLayout(false);
-			this.groupBoxMailProperites.PerformLayout();
+			this.groupBoxMailProperties.ResumeLayout(false);
+			this.groupBoxMailProperties.PerformLayout();
 			this.groupBoxDescription.ResumeLayout(false);
 			this.groupBoxDescription.PerformLayout();
 			this.ResumeLayout(false);
 		}
 
 		private System.Windows.Forms.GroupBox groupBoxFileList;
-		private System.Windows.Forms.GroupBox groupBoxMailProperites;
+		private System.Windows.Forms.GroupBox groupBoxMailProperties;
 		private System.Windows.Forms.Button buttonSending;
 		private System.Windows.Forms.Button buttonCancel;
 		private System.Windows.Forms.GroupBox groupBoxDescription;
