@@ -34,7 +34,7 @@ namespace TOOVW.Controls
             this.toolStripOperations = new System.Windows.Forms.ToolStrip();
             this.toolStripLabelFileName = new System.Windows.Forms.ToolStripLabel();
             this.toolStripButtonDelete = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSparatorStatusAndDelete = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparatorStatusAndDelete = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripLabelStatus = new System.Windows.Forms.ToolStripLabel();
             this.toolStripDropDownButtonChangeStatus = new System.Windows.Forms.ToolStripDropDownButton();
             this.toolStripMenuItemStartSending = new System.Windows.Forms.ToolStripMenuItem();
@@ -72,7 +72,7 @@ namespace TOOVW.Controls
             this.toolStripOperations.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabelFileName,
             this.toolStripButtonDelete,
-            this.toolStripSparatorStatusAndDelete,
+            this.toolStripSeparatorStatusAndDelete,
             this.toolStripLabelStatus,
             this.toolStripDropDownButtonChangeStatus,
             this.toolStripSeparatorStartSendingAndChangeStatus,
@@ -103,11 +103,11 @@ namespace TOOVW.Controls
             this.toolStripButtonDelete.Text = "删除";
             this.toolStripButtonDelete.Click += new System.EventHandler(this.toolStripButtonDelete_Click);
             // 
-            // toolStripSparatorStatusAndDelete
+            // toolStripSeparatorStatusAndDelete
             // 
-            this.toolStripSparatorStatusAndDelete.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripSparatorStatusAndDelete.Name = "toolStripSparatorStatusAndDelete";
-            this.toolStripSparatorStatusAndDelete.Size = new System.Drawing.Size(6, 39);
+            this.toolStripSeparatorStatusAndDelete.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparatorStatusAndDelete.Name = "toolStripSeparatorStatusAndDelete";
+            this.toolStripSeparatorStatusAndDelete.Size = new System.Drawing.Size(6, 39);
             // 
             // toolStripLabelStatus
             // 
@@ -332,7 +332,7 @@ namespace TOOVW.Controls
         private ToolStripButton toolStripButtonDelete;
         private ToolStripLabel toolStripLabelStatus;
         private ToolStripSeparator toolStripSeparatorStartSendingAndChangeStatus;
-        private ToolStripSeparator toolStripSparatorStatusAndDelete;
+        private ToolStripSeparator toolStripSeparatorStatusAndDelete;
         private ToolStripDropDownButton toolStripDropDownButtonChangeStatus;
         private ToolStripMenuItem toolStripMenuItemStartSending;
         private ToolStripMenuItem toolStripMenuItemStopSending;
