@@ -9,7 +9,7 @@ namespace TOOVW.Options
 		public string folderName;
 		// 单项邮件需要发送的文件路径
 		public string filePath;
-		// 单项邮件主题
+		// 单项邮件的文件说明，作为邮件正文
 		public string fileDescription;
 
 		public MailInfo()
