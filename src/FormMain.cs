@@ -143,6 +143,7 @@ namespace TOOVW
         /// </summary>
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
         {
+            notifyIconMain.Visible = false;
             Properties.Settings.Default.Save();
             //清空下载目录
             DirectoryInfo d;
